@@ -1,0 +1,240 @@
+using System;
+using System.ComponentModel;
+using System.Diagnostics;
+using System.Drawing;
+using System.Threading;
+using System.Windows.Forms;
+
+/// <summary>
+/// Card with a cover picture, a title and two small markers. Each click event passes this card
+/// itself.
+/// </summary>
+public sealed class ThumbnailCard : UserControl
+{
+	[DebuggerBrowsable(DebuggerBrowsableState.Never)]
+	private EventHandler<da<ThumbnailCard>> imageClicked;
+
+	[DebuggerBrowsable(DebuggerBrowsableState.Never)]
+	private EventHandler<da<ThumbnailCard>> badgeClicked;
+
+	[DebuggerBrowsable(DebuggerBrowsableState.Never)]
+	private EventHandler<da<ThumbnailCard>> secondaryClicked;
+
+	private c.fi model;
+
+	private PictureBox coverPictureBox;
+
+	private Label titleLabel;
+
+	private eq badgeIcon;
+
+	private es secondaryIcon;
+
+	private IContainer components = null;
+
+	public ThumbnailCard()
+	{
+		this.InitializeComponent();
+	}
+
+	public void AddImageClicked(EventHandler<da<ThumbnailCard>> value)
+	{
+		this.imageClicked += value;
+	}
+
+	public void RemoveImageClicked(EventHandler<da<ThumbnailCard>> value)
+	{
+		this.imageClicked -= value;
+	}
+
+	public void AddBadgeClicked(EventHandler<da<ThumbnailCard>> value)
+	{
+		this.badgeClicked += value;
+	}
+
+	public void RemoveBadgeClicked(EventHandler<da<ThumbnailCard>> value)
+	{
+		this.badgeClicked -= value;
+	}
+
+	public void AddSecondaryClicked(EventHandler<da<ThumbnailCard>> value)
+	{
+		this.secondaryClicked += value;
+	}
+
+	public void RemoveSecondaryClicked(EventHandler<da<ThumbnailCard>> value)
+	{
+		this.secondaryClicked -= value;
+	}
+
+	public c.fi GetModel()
+	{
+		return this.model;
+	}
+
+	/// <summary>
+	/// value must not be null, since its members are read at once. The title is set now, but the
+	/// picture is set later on another thread.
+	/// </summary>
+	public void SetModel(c.fi value)
+	{
+		this.model = value;
+		this.SetTitle(this.model.azs());
+		this.SetImageLocation(this.model.azt());
+	}
+
+	public bool GetBadgeVisible()
+	{
+		return this.badgeIcon.Visible;
+	}
+
+	public void SetBadgeVisible(bool value)
+	{
+		this.badgeIcon.Visible = value;
+	}
+
+	public bool GetSecondaryVisible()
+	{
+		return this.secondaryIcon.Visible;
+	}
+
+	public void SetSecondaryVisible(bool value)
+	{
+		this.secondaryIcon.Visible = value;
+	}
+
+	public string GetTitle()
+	{
+		return this.titleLabel.Text;
+	}
+
+	public void SetTitle(string value)
+	{
+		this.titleLabel.Text = value;
+	}
+
+	public string GetImageLocation()
+	{
+		return this.coverPictureBox.ImageLocation;
+	}
+
+	/// <summary>
+	/// Returns before ImageLocation is assigned, so GetImageLocation may still return the previous
+	/// value. Each call starts its own thread.
+	/// </summary>
+	public void SetImageLocation(string value)
+	{
+		new Thread(delegate()
+		{
+			this.ApplyImageLocation(value);
+		}).Start();
+	}
+
+	private void ApplyImageLocation(string value)
+	{
+		this.coverPictureBox.ImageLocation = value;
+	}
+
+	private void CoverPictureBox_MouseClick(object sender, MouseEventArgs e)
+	{
+		if (this.imageClicked != null)
+		{
+			this.imageClicked(this, new da<ThumbnailCard>(this));
+		}
+	}
+
+	/// <summary>
+	/// Handlers run while the badge is still visible. It hides itself only after they return.
+	/// </summary>
+	private void BadgeIcon_MouseClick(object sender, MouseEventArgs e)
+	{
+		if (this.badgeClicked != null)
+		{
+			this.badgeClicked(this, new da<ThumbnailCard>(this));
+		}
+		this.badgeIcon.Visible = false;
+	}
+
+	private void SecondaryIcon_Click(object sender, EventArgs e)
+	{
+		if (this.secondaryClicked != null)
+		{
+			this.secondaryClicked(this, new da<ThumbnailCard>(this));
+		}
+	}
+
+	protected override void Dispose(bool disposing)
+	{
+		if (disposing && this.components != null)
+		{
+			this.components.Dispose();
+		}
+		base.Dispose(disposing);
+	}
+
+	/// <summary>
+	/// The badge and the secondary icon share position 3,24 and both start hidden. Controls added
+	/// earlier sit in front, so if both are shown the secondary icon covers the badge.
+	/// </summary>
+	private void InitializeComponent()
+	{
+		ComponentResourceManager resources = new ComponentResourceManager(typeof(ThumbnailCard));
+		this.coverPictureBox = new PictureBox();
+		this.titleLabel = new Label();
+		this.badgeIcon = new eq();
+		this.secondaryIcon = new es();
+		((ISupportInitialize)this.coverPictureBox).BeginInit();
+		((ISupportInitialize)this.badgeIcon).BeginInit();
+		((ISupportInitialize)this.secondaryIcon).BeginInit();
+		base.SuspendLayout();
+		this.coverPictureBox.BackColor = Color.FromArgb(44, 44, 44);
+		this.coverPictureBox.Cursor = Cursors.Hand;
+		this.coverPictureBox.Location = new Point(3, 38);
+		this.coverPictureBox.Name = StringTable.abz(-1950723399);
+		this.coverPictureBox.Size = new Size(113, 147);
+		this.coverPictureBox.SizeMode = PictureBoxSizeMode.StretchImage;
+		this.coverPictureBox.TabIndex = 0;
+		this.coverPictureBox.TabStop = false;
+		this.coverPictureBox.MouseClick += this.CoverPictureBox_MouseClick;
+		this.titleLabel.Dock = DockStyle.Top;
+		this.titleLabel.Font = new Font(StringTable.abz(-1950714734), 8.25f, FontStyle.Bold, GraphicsUnit.Point, 162);
+		this.titleLabel.ForeColor = Color.FromArgb(224, 224, 224);
+		this.titleLabel.Location = new Point(0, 0);
+		this.titleLabel.Name = StringTable.abz(-1950723416);
+		this.titleLabel.Size = new Size(119, 35);
+		this.titleLabel.TabIndex = 1;
+		this.titleLabel.Text = StringTable.abz(-1950723365);
+		this.titleLabel.TextAlign = ContentAlignment.MiddleCenter;
+		this.badgeIcon.BackColor = Color.Transparent;
+		this.badgeIcon.Image = (Image)resources.GetObject(StringTable.abz(-1950725237));
+		this.badgeIcon.Location = new Point(3, 24);
+		this.badgeIcon.Name = StringTable.abz(-1950725215);
+		this.badgeIcon.Size = new Size(12, 12);
+		this.badgeIcon.SizeMode = PictureBoxSizeMode.StretchImage;
+		this.badgeIcon.TabIndex = 2;
+		this.badgeIcon.TabStop = false;
+		this.badgeIcon.Visible = false;
+		this.badgeIcon.MouseClick += this.BadgeIcon_MouseClick;
+		this.secondaryIcon.Image = (Image)resources.GetObject(StringTable.abz(-1950723359));
+		this.secondaryIcon.Location = new Point(3, 24);
+		this.secondaryIcon.Name = StringTable.abz(-1950723324);
+		this.secondaryIcon.Size = new Size(12, 12);
+		this.secondaryIcon.SizeMode = PictureBoxSizeMode.StretchImage;
+		this.secondaryIcon.TabIndex = 3;
+		this.secondaryIcon.TabStop = false;
+		this.secondaryIcon.Visible = false;
+		this.secondaryIcon.Click += this.SecondaryIcon_Click;
+		base.AutoScaleDimensions = new SizeF(6f, 13f);
+		base.AutoScaleMode = AutoScaleMode.Font;
+		base.Controls.Add(this.secondaryIcon);
+		base.Controls.Add(this.badgeIcon);
+		base.Controls.Add(this.titleLabel);
+		base.Controls.Add(this.coverPictureBox);
+		base.Name = StringTable.abz(-1950723279);
+		base.Size = new Size(119, 188);
+		((ISupportInitialize)this.coverPictureBox).EndInit();
+		((ISupportInitialize)this.badgeIcon).EndInit();
+		((ISupportInitialize)this.secondaryIcon).EndInit();
+		base.ResumeLayout(false);
+	}
+}
