@@ -1,0 +1,8 @@
+using System.Windows.Forms;
+
+/// <summary>
+/// The view icon.
+/// </summary>
+public sealed class dx : PictureBox
+{
+}

@@ -1,0 +1,8 @@
+using System.Windows.Forms;
+
+/// <summary>
+/// The rename icon.
+/// </summary>
+public sealed class eb : PictureBox
+{
+}

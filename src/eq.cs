@@ -1,0 +1,8 @@
+using System.Windows.Forms;
+
+/// <summary>
+/// The badge icon.
+/// </summary>
+public sealed class eq : PictureBox
+{
+}

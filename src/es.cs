@@ -1,0 +1,8 @@
+using System.Windows.Forms;
+
+/// <summary>
+/// The delete icon.
+/// </summary>
+public sealed class es : PictureBox
+{
+}

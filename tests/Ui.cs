@@ -1,0 +1,51 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using Xunit;
+
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+/// <summary>
+/// Drives the controls as a user would: raises a child's mouse events and answers the rename
+/// dialog once it is open.
+/// </summary>
+internal static class Ui
+{
+	public static void Raise(Control owner, int nameId, string handler, EventArgs args)
+	{
+		Control child = owner.Controls.Find(StringTable.abz(nameId), true)[0];
+		typeof(Control).GetMethod(handler, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(child, new object[] { args });
+	}
+
+	public static void Click(Control owner, int nameId)
+	{
+		Raise(owner, nameId, "OnMouseClick", new MouseEventArgs(MouseButtons.Left, 1, 1, 1, 0));
+	}
+
+	public static EventHandler<da<T>> Record<T>(List<string> log, string name, T expected)
+	{
+		return delegate(object sender, da<T> e)
+		{
+			log.Add(object.ReferenceEquals(e.GetSource(), expected) ? name : "wrong source");
+		};
+	}
+
+	public static void AnswerDialog(string name, bool accept)
+	{
+		Timer timer = new Timer();
+		timer.Interval = 50;
+		timer.Tick += delegate
+		{
+			dl dialog = Application.OpenForms.OfType<dl>().FirstOrDefault();
+			if (dialog != null && dialog.Visible)
+			{
+				timer.Stop();
+				dialog.alw(name);
+				(accept ? dialog.AcceptButton : dialog.CancelButton).PerformClick();
+			}
+		};
+		timer.Start();
+	}
+}
