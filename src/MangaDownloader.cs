@@ -294,7 +294,7 @@ public sealed class ListingParser
                                 tempContent = content.Substring(content.IndexOf(tempManga.Name + @"""" + @"title"));
                                 tempContent = tempContent.Substring(tempContent.IndexOf(@">"));
                                 tempContent = tempContent.Substring(tempContent.IndexOf(@""">"));
-                                tempContent = tempContent.Substring(0, tempContent.IndexOf(@">")).Replace(@""">", string.Empty);
+                                tempContent = tempContent.Substring(0, tempContent.IndexOf(@"<")).Replace(@""">", string.Empty);
                                 tempManga.Link = HttpUtility.UrlDecode(tempContent);
                             }
                             else
@@ -339,13 +339,13 @@ public sealed class ListingParser
     public PageItem ParseItem(string MangaLink)
     {
         PageItem tempManga = new PageItem();
-        // Name is everything from 8 characters past the start of "manga-chan.me/manga". If that
-        // text is absent, IndexOf gives -1 and the cut starts at index 7.
-        tempManga.Name = MangaLink.Substring(MangaLink.IndexOf("manga-chan.me/manga") + 8);
+        // Name is everything after "manga-chan.me/manga/". If that text is absent, IndexOf gives
+        // -1 and the cut starts at index 19.
+        tempManga.Name = MangaLink.Substring(MangaLink.IndexOf("manga-chan.me/manga") + 20);
         if (tempManga.Name.Contains(@"<br />"))
         {
             // The name is cut at the first "<br />" and trimmed.
-            tempManga.Name = MangaLink.Substring(MangaLink.IndexOf("manga-chan.me/manga") + 8).Substring(0, MangaLink.Substring(MangaLink.IndexOf("manga-chan.me/manga") + 8).IndexOf(@"<br />")).Trim();
+            tempManga.Name = MangaLink.Substring(MangaLink.IndexOf("manga-chan.me/manga") + 20).Substring(0, MangaLink.Substring(MangaLink.IndexOf("manga-chan.me/manga") + 20).IndexOf(@"<br />")).Trim();
         }
         string content = site.GetLink(@"http://manga-chan.me/manga/" + tempManga.Name);
         // The removal notice leads either to an exception, when the banned or members-only wording
@@ -376,9 +376,10 @@ public sealed class ListingParser
             // the rest at null or 0.
             try
             {
-                if (content.Substring(content.IndexOf(@"------------------- <br />")).Contains(@"<br />"))
+                string afterSeparator = content.Substring(content.IndexOf(@"------------------- <br />")).Substring(@"------------------- <br />".Length);
+                if (afterSeparator.Contains(@"<br />"))
                 {
-                    tempManga.Link = HttpUtility.UrlDecode(content.Substring(content.IndexOf(@"------------------- <br />")).Substring(0, content.Substring(content.IndexOf(@"------------------- <br />")).IndexOf(@"<br />"))).Replace(@"------------------- <br />",string.Empty);
+                    tempManga.Link = HttpUtility.UrlDecode(afterSeparator.Substring(0, afterSeparator.IndexOf(@"<br />")));
                 }
                 else
                 {

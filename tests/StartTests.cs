@@ -7,7 +7,7 @@ public class StartTests
 	[Fact]
 	public void WindowHoldsTheHeaderAndOneCardPerListedItem()
 	{
-		Site.Serve("sample");
+		Site.Serve(Site.Sample);
 		using (Form window = Program.BuildWindow("http://manga-chan.me/manga/new"))
 		{
 			EditableNameControl header = window.Controls.OfType<EditableNameControl>().Single();
