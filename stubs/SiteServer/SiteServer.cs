@@ -57,8 +57,9 @@ public static class SiteServer
 				target = pathStart < 0 ? "/" : target.Substring(pathStart);
 			}
 			string file = Path.Combine(folder, Uri.UnescapeDataString(target).TrimStart('/'));
-			byte[] body = File.Exists(file) ? File.ReadAllBytes(file) : Encoding.ASCII.GetBytes("Not found");
-			string status = File.Exists(file) ? "200 OK" : "404 Not Found";
+			bool found = File.Exists(file);
+			byte[] body = found ? File.ReadAllBytes(file) : Encoding.ASCII.GetBytes("Not found");
+			string status = found ? "200 OK" : "404 Not Found";
 			byte[] head = Encoding.ASCII.GetBytes("HTTP/1.1 " + status + "\r\nContent-Length: " + body.Length + "\r\nConnection: close\r\n\r\n");
 			stream.Write(head, 0, head.Length);
 			stream.Write(body, 0, body.Length);
