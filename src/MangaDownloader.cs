@@ -363,7 +363,7 @@ public sealed class ListingParser
                 // Link holds the text after the "Дата создания:" label, up to the next "<br />".
                 // This branch has no try, so a missing marker throws out of the method.
                 tempManga.Link = content.Substring(content.IndexOf(@"Дата создания:")).Substring(0, content.Substring(content.IndexOf(@"Дата создания:")).IndexOf(@"<br />")).Replace(@"Дата создания:", string.Empty).Replace(@"</b>",string.Empty).Trim();
-                tempManga.Signature = @"http://manga-chan.me" + tempManga.Name + @"-mini.jpg";
+                tempManga.Signature = @"http://manga-chan.me/manga/" + tempManga.Name + @"-mini.jpg";
                 string[] lines = content.Substring(content.IndexOf(@"(<b>")).Substring(0, content.Substring(content.IndexOf(@"(<b>")).IndexOf(@""">")).Replace(@"(<b>", string.Empty).Replace(@"(<b>", string.Empty).Replace(@"</b>",string.Empty).Replace(@")", string.Empty).Split(new char[] { 'M' });
                 // The bracketed text is split on uppercase 'M': "1M30" gives 1*60 + 30 = 90. Fewer
                 // than two parts or non-numeric text throws.

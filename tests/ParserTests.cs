@@ -49,6 +49,7 @@ public class ListingParserTests
 		Assert.Equal(42, normal.Runtime);
 		PageItem removed = parser.ParseItem("http://manga-chan.me/manga/15-river.html");
 		Assert.Equal("12.03.2011", removed.Link);
+		Assert.Equal("http://manga-chan.me/manga/15-river.html-mini.jpg", removed.Signature);
 		Assert.Equal(90, removed.Runtime);
 		Assert.Throws<Exception>(() => parser.ParseItem("http://manga-chan.me/manga/17-ash.html"));
 
