@@ -248,8 +248,17 @@ public sealed class EditableNameControl : UserControl
 				{
 					// This must run while Text still holds the old name, because the source path
 					// is built from Text. File.Move throws if the target file already exists. In
-					// that case Text keeps its old value and nameChanged is not raised.
-					File.Move(Path.Combine(Application.StartupPath, StringTable.abz(-1950712826) + this.pageFetcher.jp(this.Text) + StringTable.abz(-1950712974)), Path.Combine(Application.StartupPath, StringTable.abz(-1950712826) + this.pageFetcher.jp(dialog.alv()) + StringTable.abz(-1950712974)));
+					// that case the error is shown, Text keeps its old value and nameChanged is not
+					// raised.
+					try
+					{
+						File.Move(Path.Combine(Application.StartupPath, StringTable.abz(-1950712826) + this.pageFetcher.jp(this.Text) + StringTable.abz(-1950712974)), Path.Combine(Application.StartupPath, StringTable.abz(-1950712826) + this.pageFetcher.jp(dialog.alv()) + StringTable.abz(-1950712974)));
+					}
+					catch (IOException ex)
+					{
+						MessageBox.Show(this, ex.Message);
+						return;
+					}
 				}
 				this.Text = dialog.alv();
 				// Raised only after Text is updated, so handlers read the new name.
@@ -329,6 +338,16 @@ public sealed class EditableNameControl : UserControl
 	}
 
 	private void RenameIcon_MouseLeave(object sender, EventArgs e)
+	{
+		this.titlePanel.BackColor = Color.FromArgb(54, 54, 54);
+	}
+
+	private void ViewIcon_MouseMove(object sender, MouseEventArgs e)
+	{
+		this.titlePanel.BackColor = Color.FromArgb(34, 34, 34);
+	}
+
+	private void ViewIcon_MouseLeave(object sender, EventArgs e)
 	{
 		this.titlePanel.BackColor = Color.FromArgb(54, 54, 54);
 	}
@@ -423,6 +442,8 @@ public sealed class EditableNameControl : UserControl
 		this.viewIcon.TabIndex = 5;
 		this.viewIcon.TabStop = false;
 		this.viewIcon.MouseClick += this.ViewIcon_MouseClick;
+		this.viewIcon.MouseLeave += this.ViewIcon_MouseLeave;
+		this.viewIcon.MouseMove += this.ViewIcon_MouseMove;
 		this.deleteIcon.Image = (Image)resources.GetObject(StringTable.abz(-1950723359));
 		this.deleteIcon.Location = new Point(25, 2);
 		this.deleteIcon.Name = StringTable.abz(-1950723324);

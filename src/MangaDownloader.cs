@@ -248,11 +248,9 @@ public sealed class ListingParser
             }
             for (int i = 0; i < timesToCount + 1; i++)
             {
-                // Passes 0 and 1 both parse the suggestion content fetched above, and new pages
-                // are fetched only from i = 2. With timesToCount 3 the loop runs i = 0..3 and
-                // requests only pages 2 and 3. Items seen twice in the repeated pass are dropped
-                // by the key check.
-                if (i > 1)
+                // Pass 0 parses the suggestion content fetched above, and each later pass fetches
+                // page i. With timesToCount 3 the loop runs i = 0..3 and requests pages 1 to 3.
+                if (i > 0)
                     content = site.GetLink(inputString + @"?order_by=last_added_chapter&type=manga&page=" + i);
                 MatchCollection linkedPictures = Regex.Matches(content, @"(\<a href(.*?)\)</a>)", RegexOptions.Multiline);
                 if (inputString.Contains("title="))

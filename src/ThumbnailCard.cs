@@ -2,7 +2,6 @@ using System;
 using System.ComponentModel;
 using System.Diagnostics;
 using System.Drawing;
-using System.Threading;
 using System.Windows.Forms;
 
 /// <summary>
@@ -73,8 +72,8 @@ public sealed class ThumbnailCard : UserControl
 	}
 
 	/// <summary>
-	/// value must not be null, since its members are read at once. The title is set now, but the
-	/// picture is set later on another thread.
+	/// value must not be null, since its members are read at once. The title and the picture's
+	/// location are set now.
 	/// </summary>
 	public void SetModel(c.fi value)
 	{
@@ -119,15 +118,12 @@ public sealed class ThumbnailCard : UserControl
 	}
 
 	/// <summary>
-	/// Returns before ImageLocation is assigned, so GetImageLocation may still return the previous
-	/// value. Each call starts its own thread.
+	/// ImageLocation is assigned on the caller's thread, and the picture box loads the picture in
+	/// the background itself.
 	/// </summary>
 	public void SetImageLocation(string value)
 	{
-		new Thread(delegate()
-		{
-			this.ApplyImageLocation(value);
-		}).Start();
+		this.ApplyImageLocation(value);
 	}
 
 	private void ApplyImageLocation(string value)

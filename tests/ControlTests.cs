@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Drawing;
 using System.IO;
-using System.Threading;
 using System.Windows.Forms;
 using Xunit;
 
@@ -13,12 +12,11 @@ public class EditableNameControlTests
 		return Path.Combine(Application.StartupPath, StringTable.abz(-1950712826) + name + StringTable.abz(-1950712974));
 	}
 
-	private static List<string> Rename(string oldName, string newName, bool accept, out EditableNameControl bar)
+	private static EditableNameControl Rename(List<string> raised, string oldName, string newName, bool accept)
 	{
-		List<string> raised = new List<string>();
 		using (Form form = new Form())
 		{
-			bar = new EditableNameControl();
+			EditableNameControl bar = new EditableNameControl();
 			form.Controls.Add(bar);
 			form.Show();
 			bar.Text = oldName;
@@ -32,15 +30,15 @@ public class EditableNameControlTests
 			bar.AddNameChanged(Ui.Record(raised, "name", bar));
 			bar.AddNameChanged(delegate { raised.Add("now " + shown.Text); });
 			Ui.Click(bar, -1950723200);
+			return bar;
 		}
-		return raised;
 	}
 
 	[Fact]
 	public void RenameAcceptedMovesTheSavedFileThenRaisesNameChanged()
 	{
-		EditableNameControl bar;
-		List<string> raised = Rename("Old list", "New/list", true, out bar);
+		List<string> raised = new List<string>();
+		Rename(raised, "Old list", "New/list", true);
 		Assert.Equal(new[] { "edit Old list", "name", "now New/list" }, raised);
 		Assert.False(File.Exists(SavedFile("Old list")));
 		Assert.Equal("list", File.ReadAllText(SavedFile("Newlist")));
@@ -48,15 +46,25 @@ public class EditableNameControlTests
 	}
 
 	[Fact]
-	public void RenameCancelledChangesNothing()
+	public void RenameCancelledOrOntoATakenNameChangesNothing()
 	{
-		EditableNameControl bar;
-		List<string> raised = Rename("Kept", "Other", false, out bar);
+		List<string> raised = new List<string>();
+		EditableNameControl bar = Rename(raised, "Kept", "Other", false);
 		Assert.Equal(new[] { "edit Kept" }, raised);
 		Assert.Equal("Kept", bar.Text);
 		Assert.True(File.Exists(SavedFile("Kept")));
 		Assert.False(File.Exists(SavedFile("Other")));
+
+		raised.Clear();
+		File.WriteAllText(SavedFile("Taken"), "other list");
+		Ui.CloseMessage(raised);
+		bar = Rename(raised, "Kept", "Taken", true);
+		Assert.Equal(new[] { "edit Kept", "message" }, raised);
+		Assert.Equal("Kept", bar.Text);
+		Assert.Equal("list", File.ReadAllText(SavedFile("Kept")));
+		Assert.Equal("other list", File.ReadAllText(SavedFile("Taken")));
 		File.Delete(SavedFile("Kept"));
+		File.Delete(SavedFile("Taken"));
 	}
 
 	[Fact]
@@ -102,10 +110,6 @@ public class ThumbnailCardTests
 		ThumbnailCard card = new ThumbnailCard();
 		card.SetModel(new c.fi("Tower of Dawn", "cover.png"));
 		Assert.Equal("Tower of Dawn", card.GetTitle());
-		for (int wait = 0; wait < 100 && card.GetImageLocation() != "cover.png"; wait++)
-		{
-			Thread.Sleep(20);
-		}
 		Assert.Equal("cover.png", card.GetImageLocation());
 	}
 

@@ -24,12 +24,12 @@ public class ListingParserTests
 	}
 
 	[Fact]
-	public void SearchModeReadsPagesFromTheSecondOnAndEachModesLink()
+	public void SearchModeReadsTheSuggestionsAndEveryPageAndEachModesLink()
 	{
 		Site.Serve(Site.Tests);
 		Assert.Equal(
 			"/manga/50-eclipse.html | Eclipse | Eclipse, ch. 1 (1)\n/manga/51-moon.html | Moon | Moon, ch. 2 (2)\n" +
-			"/manga/52-dawn.html | Dawn | Dawn, ch. 3 (3)\n/manga/53-sun.html | Sun | Sun, ch. 4 (4)",
+			"/manga/54-star.html | Star | Star, ch. 5 (5)\n/manga/52-dawn.html | Dawn | Dawn, ch. 3 (3)\n/manga/53-sun.html | Sun | Sun, ch. 4 (4)",
 			Describe(new ListingParser().ParseListing("http://manga-chan.me/search?title=Eclipse&page=1", false, false)));
 		Assert.Equal(
 			"/manga/50-eclipse.html | Eclipse | Eclipse Saga",

@@ -8,8 +8,8 @@ using Xunit;
 [assembly: CollectionBehavior(DisableTestParallelization = true)]
 
 /// <summary>
-/// Drives the controls as a user would: raises a child's mouse events and answers the rename
-/// dialog once it is open.
+/// Drives the controls as a user would: raises a child's mouse events, answers the rename dialog
+/// once it is open and closes a message box.
 /// </summary>
 internal static class Ui
 {
@@ -44,6 +44,26 @@ internal static class Ui
 				timer.Stop();
 				dialog.alw(name);
 				(accept ? dialog.AcceptButton : dialog.CancelButton).PerformClick();
+			}
+		};
+		timer.Start();
+	}
+
+	/// <summary>
+	/// Logs "message" and closes the first message box that opens.
+	/// </summary>
+	public static void CloseMessage(List<string> log)
+	{
+		Timer timer = new Timer();
+		timer.Interval = 50;
+		timer.Tick += delegate
+		{
+			Form message = Application.OpenForms.OfType<Form>().FirstOrDefault(form => form.Modal && !(form is dl));
+			if (message != null)
+			{
+				timer.Stop();
+				log.Add("message");
+				message.Close();
 			}
 		};
 		timer.Start();
