@@ -13,19 +13,19 @@ using System.Windows.Forms;
 public sealed class EditableNameControl : UserControl
 {
 	[DebuggerBrowsable(DebuggerBrowsableState.Never)]
-	private EventHandler<da<EditableNameControl>> editRequested;
+	private EventHandler<SourceEventArgs<EditableNameControl>> editRequested;
 
 	[DebuggerBrowsable(DebuggerBrowsableState.Never)]
-	private EventHandler<da<EditableNameControl>> clearRequested;
+	private EventHandler<SourceEventArgs<EditableNameControl>> clearRequested;
 
 	[DebuggerBrowsable(DebuggerBrowsableState.Never)]
-	private EventHandler<da<EditableNameControl>> viewRequested;
+	private EventHandler<SourceEventArgs<EditableNameControl>> viewRequested;
 
 	[DebuggerBrowsable(DebuggerBrowsableState.Never)]
-	private EventHandler<da<EditableNameControl>> labelClicked;
+	private EventHandler<SourceEventArgs<EditableNameControl>> labelClicked;
 
 	[DebuggerBrowsable(DebuggerBrowsableState.Never)]
-	private EventHandler<da<EditableNameControl>> nameChanged;
+	private EventHandler<SourceEventArgs<EditableNameControl>> nameChanged;
 
 	[DebuggerBrowsable(DebuggerBrowsableState.Never)]
 	private c preferences;
@@ -66,52 +66,52 @@ public sealed class EditableNameControl : UserControl
 		this.InitializeComponent();
 	}
 
-	public void AddEditRequested(EventHandler<da<EditableNameControl>> value)
+	public void AddEditRequested(EventHandler<SourceEventArgs<EditableNameControl>> value)
 	{
 		this.editRequested += value;
 	}
 
-	public void RemoveEditRequested(EventHandler<da<EditableNameControl>> value)
+	public void RemoveEditRequested(EventHandler<SourceEventArgs<EditableNameControl>> value)
 	{
 		this.editRequested -= value;
 	}
 
-	public void AddClearRequested(EventHandler<da<EditableNameControl>> value)
+	public void AddClearRequested(EventHandler<SourceEventArgs<EditableNameControl>> value)
 	{
 		this.clearRequested += value;
 	}
 
-	public void RemoveClearRequested(EventHandler<da<EditableNameControl>> value)
+	public void RemoveClearRequested(EventHandler<SourceEventArgs<EditableNameControl>> value)
 	{
 		this.clearRequested -= value;
 	}
 
-	public void AddViewRequested(EventHandler<da<EditableNameControl>> value)
+	public void AddViewRequested(EventHandler<SourceEventArgs<EditableNameControl>> value)
 	{
 		this.viewRequested += value;
 	}
 
-	public void RemoveViewRequested(EventHandler<da<EditableNameControl>> value)
+	public void RemoveViewRequested(EventHandler<SourceEventArgs<EditableNameControl>> value)
 	{
 		this.viewRequested -= value;
 	}
 
-	public void AddLabelClicked(EventHandler<da<EditableNameControl>> value)
+	public void AddLabelClicked(EventHandler<SourceEventArgs<EditableNameControl>> value)
 	{
 		this.labelClicked += value;
 	}
 
-	public void RemoveLabelClicked(EventHandler<da<EditableNameControl>> value)
+	public void RemoveLabelClicked(EventHandler<SourceEventArgs<EditableNameControl>> value)
 	{
 		this.labelClicked -= value;
 	}
 
-	public void AddNameChanged(EventHandler<da<EditableNameControl>> value)
+	public void AddNameChanged(EventHandler<SourceEventArgs<EditableNameControl>> value)
 	{
 		this.nameChanged += value;
 	}
 
-	public void RemoveNameChanged(EventHandler<da<EditableNameControl>> value)
+	public void RemoveNameChanged(EventHandler<SourceEventArgs<EditableNameControl>> value)
 	{
 		this.nameChanged -= value;
 	}
@@ -231,7 +231,7 @@ public sealed class EditableNameControl : UserControl
 	{
 		if (this.editRequested != null)
 		{
-			this.editRequested(this, new da<EditableNameControl>(this));
+			this.editRequested(this, new SourceEventArgs<EditableNameControl>(this));
 		}
 		using (dl dialog = new dl())
 		{
@@ -264,7 +264,7 @@ public sealed class EditableNameControl : UserControl
 				// Raised only after Text is updated, so handlers read the new name.
 				if (this.nameChanged != null)
 				{
-					this.nameChanged(this, new da<EditableNameControl>(this));
+					this.nameChanged(this, new SourceEventArgs<EditableNameControl>(this));
 				}
 			}
 		}
@@ -274,7 +274,7 @@ public sealed class EditableNameControl : UserControl
 	{
 		if (this.clearRequested != null)
 		{
-			this.clearRequested(this, new da<EditableNameControl>(this));
+			this.clearRequested(this, new SourceEventArgs<EditableNameControl>(this));
 		}
 	}
 
@@ -286,7 +286,7 @@ public sealed class EditableNameControl : UserControl
 	{
 		if (this.labelClicked != null)
 		{
-			this.labelClicked(this, new da<EditableNameControl>(this));
+			this.labelClicked(this, new SourceEventArgs<EditableNameControl>(this));
 		}
 	}
 
@@ -294,7 +294,7 @@ public sealed class EditableNameControl : UserControl
 	{
 		if (this.labelClicked != null)
 		{
-			this.labelClicked(this, new da<EditableNameControl>(this));
+			this.labelClicked(this, new SourceEventArgs<EditableNameControl>(this));
 		}
 	}
 
@@ -366,7 +366,7 @@ public sealed class EditableNameControl : UserControl
 	{
 		if (this.viewRequested != null)
 		{
-			this.viewRequested(this, new da<EditableNameControl>(this));
+			this.viewRequested(this, new SourceEventArgs<EditableNameControl>(this));
 		}
 	}
 

@@ -11,13 +11,13 @@ using System.Windows.Forms;
 public sealed class ThumbnailCard : UserControl
 {
 	[DebuggerBrowsable(DebuggerBrowsableState.Never)]
-	private EventHandler<da<ThumbnailCard>> imageClicked;
+	private EventHandler<SourceEventArgs<ThumbnailCard>> imageClicked;
 
 	[DebuggerBrowsable(DebuggerBrowsableState.Never)]
-	private EventHandler<da<ThumbnailCard>> badgeClicked;
+	private EventHandler<SourceEventArgs<ThumbnailCard>> badgeClicked;
 
 	[DebuggerBrowsable(DebuggerBrowsableState.Never)]
-	private EventHandler<da<ThumbnailCard>> secondaryClicked;
+	private EventHandler<SourceEventArgs<ThumbnailCard>> secondaryClicked;
 
 	private c.fi model;
 
@@ -36,32 +36,32 @@ public sealed class ThumbnailCard : UserControl
 		this.InitializeComponent();
 	}
 
-	public void AddImageClicked(EventHandler<da<ThumbnailCard>> value)
+	public void AddImageClicked(EventHandler<SourceEventArgs<ThumbnailCard>> value)
 	{
 		this.imageClicked += value;
 	}
 
-	public void RemoveImageClicked(EventHandler<da<ThumbnailCard>> value)
+	public void RemoveImageClicked(EventHandler<SourceEventArgs<ThumbnailCard>> value)
 	{
 		this.imageClicked -= value;
 	}
 
-	public void AddBadgeClicked(EventHandler<da<ThumbnailCard>> value)
+	public void AddBadgeClicked(EventHandler<SourceEventArgs<ThumbnailCard>> value)
 	{
 		this.badgeClicked += value;
 	}
 
-	public void RemoveBadgeClicked(EventHandler<da<ThumbnailCard>> value)
+	public void RemoveBadgeClicked(EventHandler<SourceEventArgs<ThumbnailCard>> value)
 	{
 		this.badgeClicked -= value;
 	}
 
-	public void AddSecondaryClicked(EventHandler<da<ThumbnailCard>> value)
+	public void AddSecondaryClicked(EventHandler<SourceEventArgs<ThumbnailCard>> value)
 	{
 		this.secondaryClicked += value;
 	}
 
-	public void RemoveSecondaryClicked(EventHandler<da<ThumbnailCard>> value)
+	public void RemoveSecondaryClicked(EventHandler<SourceEventArgs<ThumbnailCard>> value)
 	{
 		this.secondaryClicked -= value;
 	}
@@ -135,7 +135,7 @@ public sealed class ThumbnailCard : UserControl
 	{
 		if (this.imageClicked != null)
 		{
-			this.imageClicked(this, new da<ThumbnailCard>(this));
+			this.imageClicked(this, new SourceEventArgs<ThumbnailCard>(this));
 		}
 	}
 
@@ -146,7 +146,7 @@ public sealed class ThumbnailCard : UserControl
 	{
 		if (this.badgeClicked != null)
 		{
-			this.badgeClicked(this, new da<ThumbnailCard>(this));
+			this.badgeClicked(this, new SourceEventArgs<ThumbnailCard>(this));
 		}
 		this.badgeIcon.Visible = false;
 	}
@@ -155,7 +155,7 @@ public sealed class ThumbnailCard : UserControl
 	{
 		if (this.secondaryClicked != null)
 		{
-			this.secondaryClicked(this, new da<ThumbnailCard>(this));
+			this.secondaryClicked(this, new SourceEventArgs<ThumbnailCard>(this));
 		}
 	}
 

@@ -24,9 +24,9 @@ internal static class Ui
 		Raise(owner, nameId, "OnMouseClick", new MouseEventArgs(MouseButtons.Left, 1, 1, 1, 0));
 	}
 
-	public static EventHandler<da<T>> Record<T>(List<string> log, string name, T expected)
+	public static EventHandler<SourceEventArgs<T>> Record<T>(List<string> log, string name, T expected)
 	{
-		return delegate(object sender, da<T> e)
+		return delegate(object sender, SourceEventArgs<T> e)
 		{
 			log.Add(object.ReferenceEquals(e.GetSource(), expected) ? name : "wrong source");
 		};

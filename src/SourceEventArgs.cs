@@ -3,11 +3,11 @@ using System;
 /// <summary>
 /// Event data of the controls' events: the control that raised the event.
 /// </summary>
-public sealed class da<T> : EventArgs
+public sealed class SourceEventArgs<T> : EventArgs
 {
 	private T source;
 
-	public da(T source)
+	public SourceEventArgs(T source)
 	{
 		this.source = source;
 	}
