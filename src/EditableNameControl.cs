@@ -49,17 +49,17 @@ public sealed class EditableNameControl : UserControl
 
 	private IContainer components = null;
 
-	private es deleteIcon;
+	private DeleteIcon deleteIcon;
 
 	private Label titleLabel;
 
-	private eb renameIcon;
+	private RenameIcon renameIcon;
 
 	private Panel titlePanel;
 
 	private Panel iconPanel;
 
-	private dx viewIcon;
+	private ViewIcon viewIcon;
 
 	public EditableNameControl()
 	{
@@ -390,9 +390,9 @@ public sealed class EditableNameControl : UserControl
 		this.titleLabel = new Label();
 		this.titlePanel = new Panel();
 		this.iconPanel = new Panel();
-		this.viewIcon = new dx();
-		this.deleteIcon = new es();
-		this.renameIcon = new eb();
+		this.viewIcon = new ViewIcon();
+		this.deleteIcon = new DeleteIcon();
+		this.renameIcon = new RenameIcon();
 		this.titlePanel.SuspendLayout();
 		this.iconPanel.SuspendLayout();
 		((ISupportInitialize)this.viewIcon).BeginInit();

@@ -25,9 +25,9 @@ public sealed class ThumbnailCard : UserControl
 
 	private Label titleLabel;
 
-	private eq badgeIcon;
+	private BadgeIcon badgeIcon;
 
-	private es secondaryIcon;
+	private DeleteIcon secondaryIcon;
 
 	private IContainer components = null;
 
@@ -177,8 +177,8 @@ public sealed class ThumbnailCard : UserControl
 		ComponentResourceManager resources = new ComponentResourceManager(typeof(ThumbnailCard));
 		this.coverPictureBox = new PictureBox();
 		this.titleLabel = new Label();
-		this.badgeIcon = new eq();
-		this.secondaryIcon = new es();
+		this.badgeIcon = new BadgeIcon();
+		this.secondaryIcon = new DeleteIcon();
 		((ISupportInitialize)this.coverPictureBox).BeginInit();
 		((ISupportInitialize)this.badgeIcon).BeginInit();
 		((ISupportInitialize)this.secondaryIcon).BeginInit();

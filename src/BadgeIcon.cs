@@ -3,6 +3,6 @@ using System.Windows.Forms;
 /// <summary>
 /// The badge icon.
 /// </summary>
-public sealed class eq : PictureBox
+public sealed class BadgeIcon : PictureBox
 {
 }

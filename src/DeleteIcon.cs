@@ -3,6 +3,6 @@ using System.Windows.Forms;
 /// <summary>
 /// The delete icon.
 /// </summary>
-public sealed class es : PictureBox
+public sealed class DeleteIcon : PictureBox
 {
 }

@@ -3,6 +3,6 @@ using System.Windows.Forms;
 /// <summary>
 /// The view icon.
 /// </summary>
-public sealed class dx : PictureBox
+public sealed class ViewIcon : PictureBox
 {
 }

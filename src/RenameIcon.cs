@@ -3,6 +3,6 @@ using System.Windows.Forms;
 /// <summary>
 /// The rename icon.
 /// </summary>
-public sealed class eb : PictureBox
+public sealed class RenameIcon : PictureBox
 {
 }
