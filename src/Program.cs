@@ -47,9 +47,9 @@ internal static class Program
 		{
 			ThumbnailCard card = new ThumbnailCard();
 			card.SetModel(new c.fi(item.Group, item.Signature));
-			card.SetSecondaryVisible(true);
+			card.SetDeleteVisible(true);
 			card.AddImageClicked(delegate { ShowItem(parser, item); });
-			card.AddSecondaryClicked(delegate { cards.Controls.Remove(card); });
+			card.AddDeleteClicked(delegate { cards.Controls.Remove(card); });
 			cards.Controls.Add(card);
 		}
 	}

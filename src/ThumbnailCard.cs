@@ -17,7 +17,7 @@ public sealed class ThumbnailCard : UserControl
 	private EventHandler<SourceEventArgs<ThumbnailCard>> badgeClicked;
 
 	[DebuggerBrowsable(DebuggerBrowsableState.Never)]
-	private EventHandler<SourceEventArgs<ThumbnailCard>> secondaryClicked;
+	private EventHandler<SourceEventArgs<ThumbnailCard>> deleteClicked;
 
 	private c.fi model;
 
@@ -27,7 +27,7 @@ public sealed class ThumbnailCard : UserControl
 
 	private BadgeIcon badgeIcon;
 
-	private DeleteIcon secondaryIcon;
+	private DeleteIcon deleteIcon;
 
 	private IContainer components = null;
 
@@ -56,14 +56,14 @@ public sealed class ThumbnailCard : UserControl
 		this.badgeClicked -= value;
 	}
 
-	public void AddSecondaryClicked(EventHandler<SourceEventArgs<ThumbnailCard>> value)
+	public void AddDeleteClicked(EventHandler<SourceEventArgs<ThumbnailCard>> value)
 	{
-		this.secondaryClicked += value;
+		this.deleteClicked += value;
 	}
 
-	public void RemoveSecondaryClicked(EventHandler<SourceEventArgs<ThumbnailCard>> value)
+	public void RemoveDeleteClicked(EventHandler<SourceEventArgs<ThumbnailCard>> value)
 	{
-		this.secondaryClicked -= value;
+		this.deleteClicked -= value;
 	}
 
 	public c.fi GetModel()
@@ -92,14 +92,14 @@ public sealed class ThumbnailCard : UserControl
 		this.badgeIcon.Visible = value;
 	}
 
-	public bool GetSecondaryVisible()
+	public bool GetDeleteVisible()
 	{
-		return this.secondaryIcon.Visible;
+		return this.deleteIcon.Visible;
 	}
 
-	public void SetSecondaryVisible(bool value)
+	public void SetDeleteVisible(bool value)
 	{
-		this.secondaryIcon.Visible = value;
+		this.deleteIcon.Visible = value;
 	}
 
 	public string GetTitle()
@@ -151,11 +151,11 @@ public sealed class ThumbnailCard : UserControl
 		this.badgeIcon.Visible = false;
 	}
 
-	private void SecondaryIcon_Click(object sender, EventArgs e)
+	private void DeleteIcon_Click(object sender, EventArgs e)
 	{
-		if (this.secondaryClicked != null)
+		if (this.deleteClicked != null)
 		{
-			this.secondaryClicked(this, new SourceEventArgs<ThumbnailCard>(this));
+			this.deleteClicked(this, new SourceEventArgs<ThumbnailCard>(this));
 		}
 	}
 
@@ -169,8 +169,8 @@ public sealed class ThumbnailCard : UserControl
 	}
 
 	/// <summary>
-	/// The badge and the secondary icon share position 3,24 and both start hidden. Controls added
-	/// earlier sit in front, so if both are shown the secondary icon covers the badge.
+	/// The badge and the delete icon share position 3,24 and both start hidden. Controls added
+	/// earlier sit in front, so if both are shown the delete icon covers the badge.
 	/// </summary>
 	private void InitializeComponent()
 	{
@@ -178,10 +178,10 @@ public sealed class ThumbnailCard : UserControl
 		this.coverPictureBox = new PictureBox();
 		this.titleLabel = new Label();
 		this.badgeIcon = new BadgeIcon();
-		this.secondaryIcon = new DeleteIcon();
+		this.deleteIcon = new DeleteIcon();
 		((ISupportInitialize)this.coverPictureBox).BeginInit();
 		((ISupportInitialize)this.badgeIcon).BeginInit();
-		((ISupportInitialize)this.secondaryIcon).BeginInit();
+		((ISupportInitialize)this.deleteIcon).BeginInit();
 		base.SuspendLayout();
 		this.coverPictureBox.BackColor = Color.FromArgb(44, 44, 44);
 		this.coverPictureBox.Cursor = Cursors.Hand;
@@ -211,18 +211,18 @@ public sealed class ThumbnailCard : UserControl
 		this.badgeIcon.TabStop = false;
 		this.badgeIcon.Visible = false;
 		this.badgeIcon.MouseClick += this.BadgeIcon_MouseClick;
-		this.secondaryIcon.Image = (Image)resources.GetObject(StringTable.abz(-1950723359));
-		this.secondaryIcon.Location = new Point(3, 24);
-		this.secondaryIcon.Name = StringTable.abz(-1950723324);
-		this.secondaryIcon.Size = new Size(12, 12);
-		this.secondaryIcon.SizeMode = PictureBoxSizeMode.StretchImage;
-		this.secondaryIcon.TabIndex = 3;
-		this.secondaryIcon.TabStop = false;
-		this.secondaryIcon.Visible = false;
-		this.secondaryIcon.Click += this.SecondaryIcon_Click;
+		this.deleteIcon.Image = (Image)resources.GetObject(StringTable.abz(-1950723359));
+		this.deleteIcon.Location = new Point(3, 24);
+		this.deleteIcon.Name = StringTable.abz(-1950723324);
+		this.deleteIcon.Size = new Size(12, 12);
+		this.deleteIcon.SizeMode = PictureBoxSizeMode.StretchImage;
+		this.deleteIcon.TabIndex = 3;
+		this.deleteIcon.TabStop = false;
+		this.deleteIcon.Visible = false;
+		this.deleteIcon.Click += this.DeleteIcon_Click;
 		base.AutoScaleDimensions = new SizeF(6f, 13f);
 		base.AutoScaleMode = AutoScaleMode.Font;
-		base.Controls.Add(this.secondaryIcon);
+		base.Controls.Add(this.deleteIcon);
 		base.Controls.Add(this.badgeIcon);
 		base.Controls.Add(this.titleLabel);
 		base.Controls.Add(this.coverPictureBox);
@@ -230,7 +230,7 @@ public sealed class ThumbnailCard : UserControl
 		base.Size = new Size(119, 188);
 		((ISupportInitialize)this.coverPictureBox).EndInit();
 		((ISupportInitialize)this.badgeIcon).EndInit();
-		((ISupportInitialize)this.secondaryIcon).EndInit();
+		((ISupportInitialize)this.deleteIcon).EndInit();
 		base.ResumeLayout(false);
 	}
 }

@@ -121,11 +121,11 @@ public class ThumbnailCardTests
 		card.SetBadgeVisible(true);
 		card.AddImageClicked(Ui.Record(raised, "image", card));
 		card.AddBadgeClicked(delegate { raised.Add("badge shown " + card.GetBadgeVisible()); });
-		card.AddSecondaryClicked(Ui.Record(raised, "secondary", card));
+		card.AddDeleteClicked(Ui.Record(raised, "delete", card));
 		Ui.Click(card, -1950723399);
 		Ui.Click(card, -1950725215);
 		Ui.Raise(card, -1950723324, "OnClick", EventArgs.Empty);
-		Assert.Equal(new[] { "image", "badge shown True", "secondary" }, raised);
+		Assert.Equal(new[] { "image", "badge shown True", "delete" }, raised);
 		Assert.False(card.GetBadgeVisible());
 	}
 }
