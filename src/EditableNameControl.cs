@@ -225,7 +225,7 @@ public sealed class EditableNameControl : UserControl
 
 	/// <summary>
 	/// Raises editRequested before the dialog opens, whatever the user then picks. Nothing else
-	/// changes unless bdt() reports the dialog as accepted.
+	/// changes unless IsAccepted() reports the dialog as accepted.
 	/// </summary>
 	private void RenameIcon_MouseClick(object sender, MouseEventArgs e)
 	{
@@ -233,13 +233,13 @@ public sealed class EditableNameControl : UserControl
 		{
 			this.editRequested(this, new SourceEventArgs<EditableNameControl>(this));
 		}
-		using (dl dialog = new dl())
+		using (NameDialog dialog = new NameDialog())
 		{
-			dialog.alx(am.vl()[28]);
+			dialog.SetPrompt(am.vl()[28]);
 			dialog.Text = am.vl()[32];
-			dialog.alw(am.vl()[30]);
+			dialog.SetInput(am.vl()[30]);
 			dialog.ShowDialog(this);
-			if (dialog.bdt())
+			if (dialog.IsAccepted())
 			{
 				// The old and new file paths are built the same way: startup folder, then prefix,
 				// then jp(name), then suffix. The saved file is only moved if it exists, so an
@@ -252,7 +252,7 @@ public sealed class EditableNameControl : UserControl
 					// raised.
 					try
 					{
-						File.Move(Path.Combine(Application.StartupPath, StringTable.abz(-1950712826) + this.pageFetcher.jp(this.Text) + StringTable.abz(-1950712974)), Path.Combine(Application.StartupPath, StringTable.abz(-1950712826) + this.pageFetcher.jp(dialog.alv()) + StringTable.abz(-1950712974)));
+						File.Move(Path.Combine(Application.StartupPath, StringTable.abz(-1950712826) + this.pageFetcher.jp(this.Text) + StringTable.abz(-1950712974)), Path.Combine(Application.StartupPath, StringTable.abz(-1950712826) + this.pageFetcher.jp(dialog.GetInput()) + StringTable.abz(-1950712974)));
 					}
 					catch (IOException ex)
 					{
@@ -260,7 +260,7 @@ public sealed class EditableNameControl : UserControl
 						return;
 					}
 				}
-				this.Text = dialog.alv();
+				this.Text = dialog.GetInput();
 				// Raised only after Text is updated, so handlers read the new name.
 				if (this.nameChanged != null)
 				{

@@ -38,11 +38,11 @@ internal static class Ui
 		timer.Interval = 50;
 		timer.Tick += delegate
 		{
-			dl dialog = Application.OpenForms.OfType<dl>().FirstOrDefault();
+			NameDialog dialog = Application.OpenForms.OfType<NameDialog>().FirstOrDefault();
 			if (dialog != null && dialog.Visible)
 			{
 				timer.Stop();
-				dialog.alw(name);
+				dialog.SetInput(name);
 				(accept ? dialog.AcceptButton : dialog.CancelButton).PerformClick();
 			}
 		};
@@ -58,7 +58,7 @@ internal static class Ui
 		timer.Interval = 50;
 		timer.Tick += delegate
 		{
-			Form message = Application.OpenForms.OfType<Form>().FirstOrDefault(form => form.Modal && !(form is dl));
+			Form message = Application.OpenForms.OfType<Form>().FirstOrDefault(form => form.Modal && !(form is NameDialog));
 			if (message != null)
 			{
 				timer.Stop();

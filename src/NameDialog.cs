@@ -4,7 +4,7 @@ using System.Windows.Forms;
 /// <summary>
 /// Asks for a new name: a prompt over a text box, with OK and Cancel.
 /// </summary>
-public sealed class dl : Form
+public sealed class NameDialog : Form
 {
 	private Label promptLabel = new Label();
 
@@ -14,7 +14,7 @@ public sealed class dl : Form
 
 	private Button cancelButton = new Button();
 
-	public dl()
+	public NameDialog()
 	{
 		this.promptLabel.Location = new Point(12, 9);
 		this.promptLabel.AutoSize = true;
@@ -40,22 +40,22 @@ public sealed class dl : Form
 		base.StartPosition = FormStartPosition.CenterParent;
 	}
 
-	public void alx(string text)
+	public void SetPrompt(string text)
 	{
 		this.promptLabel.Text = text;
 	}
 
-	public void alw(string text)
+	public void SetInput(string text)
 	{
 		this.nameTextBox.Text = text;
 	}
 
-	public string alv()
+	public string GetInput()
 	{
 		return this.nameTextBox.Text;
 	}
 
-	public bool bdt()
+	public bool IsAccepted()
 	{
 		return base.DialogResult == DialogResult.OK;
 	}
