@@ -45,7 +45,7 @@ public sealed class EditableNameControl : UserControl
 
 	private int titleWidth = 0;
 
-	private db balloonTip = new db();
+	private BalloonTip balloonTip = new BalloonTip();
 
 	private IContainer components = null;
 
@@ -242,9 +242,9 @@ public sealed class EditableNameControl : UserControl
 			if (dialog.IsAccepted())
 			{
 				// The old and new file paths are built the same way: startup folder, then prefix,
-				// then jp(name), then suffix. The saved file is only moved if it exists, so an
-				// entry without a file can still be renamed.
-				if (File.Exists(Path.Combine(Application.StartupPath, StringTable.abz(-1950712826) + this.pageFetcher.jp(this.Text) + StringTable.abz(-1950712974))))
+				// then ToFileName(name), then suffix. The saved file is only moved if it exists, so
+				// an entry without a file can still be renamed.
+				if (File.Exists(Path.Combine(Application.StartupPath, StringTable.abz(-1950712826) + this.pageFetcher.ToFileName(this.Text) + StringTable.abz(-1950712974))))
 				{
 					// This must run while Text still holds the old name, because the source path
 					// is built from Text. File.Move throws if the target file already exists. In
@@ -252,7 +252,7 @@ public sealed class EditableNameControl : UserControl
 					// raised.
 					try
 					{
-						File.Move(Path.Combine(Application.StartupPath, StringTable.abz(-1950712826) + this.pageFetcher.jp(this.Text) + StringTable.abz(-1950712974)), Path.Combine(Application.StartupPath, StringTable.abz(-1950712826) + this.pageFetcher.jp(dialog.GetInput()) + StringTable.abz(-1950712974)));
+						File.Move(Path.Combine(Application.StartupPath, StringTable.abz(-1950712826) + this.pageFetcher.ToFileName(this.Text) + StringTable.abz(-1950712974)), Path.Combine(Application.StartupPath, StringTable.abz(-1950712826) + this.pageFetcher.ToFileName(dialog.GetInput()) + StringTable.abz(-1950712974)));
 					}
 					catch (IOException ex)
 					{
@@ -372,7 +372,7 @@ public sealed class EditableNameControl : UserControl
 
 	private void EditableNameControl_Load(object sender, EventArgs e)
 	{
-		this.balloonTip.adh(this.viewIcon, am.vl()[7], am.vl()[50], ToolTipIcon.Info);
+		this.balloonTip.ShowBalloon(this.viewIcon, am.vl()[7], am.vl()[50], ToolTipIcon.Info);
 	}
 
 	protected override void Dispose(bool disposing)

@@ -28,7 +28,7 @@ public sealed class PageFetcher
 	/// <summary>
 	/// The name without the characters that can't stand in a file name.
 	/// </summary>
-	public string jp(string name)
+	public string ToFileName(string name)
 	{
 		foreach (char invalid in Path.GetInvalidFileNameChars())
 		{

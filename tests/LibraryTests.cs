@@ -74,6 +74,6 @@ public class ResourceAndFetcherTests
 		PageFetcher fetcher = new PageFetcher();
 		Assert.Equal(2, fetcher.CalculateTimesElemntContains(60, 30f));
 		Assert.Equal(3, fetcher.CalculateTimesElemntContains(61, 30f));
-		Assert.Equal("Tower of Dawn 12", fetcher.jp("Tower of Dawn 1/2"));
+		Assert.Equal("Tower of Dawn 12", fetcher.ToFileName("Tower of Dawn 1/2"));
 	}
 }

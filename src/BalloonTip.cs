@@ -3,9 +3,9 @@ using System.Windows.Forms;
 /// <summary>
 /// Balloon tip shown over a control.
 /// </summary>
-public sealed class db : ToolTip
+public sealed class BalloonTip : ToolTip
 {
-	public void adh(Control control, string title, string text, ToolTipIcon icon)
+	public void ShowBalloon(Control control, string title, string text, ToolTipIcon icon)
 	{
 		this.IsBalloon = true;
 		this.ToolTipTitle = title;
