@@ -28,12 +28,12 @@ public sealed class EditableNameControl : UserControl
 	private EventHandler<SourceEventArgs<EditableNameControl>> nameChanged;
 
 	[DebuggerBrowsable(DebuggerBrowsableState.Never)]
-	private c preferences;
+	private EntryPreferences preferences;
 
 	[DebuggerBrowsable(DebuggerBrowsableState.Never)]
-	private e layout;
+	private EntryLayout layout;
 
-	public c.fh Mode;
+	public EntryPreferences.DisplayMode Mode;
 
 	[DebuggerBrowsable(DebuggerBrowsableState.Never)]
 	private List<string> tags;
@@ -116,32 +116,32 @@ public sealed class EditableNameControl : UserControl
 		this.nameChanged -= value;
 	}
 
-	public c GetPreferences()
+	public EntryPreferences GetPreferences()
 	{
 		return this.preferences;
 	}
 
-	public void SetPreferences(c value)
+	public void SetPreferences(EntryPreferences value)
 	{
 		this.preferences = value;
 	}
 
-	public e GetLayout()
+	public EntryLayout GetLayout()
 	{
 		return this.layout;
 	}
 
-	public void SetLayout(e value)
+	public void SetLayout(EntryLayout value)
 	{
 		this.layout = value;
 	}
 
-	public c.fh GetMode()
+	public EntryPreferences.DisplayMode GetMode()
 	{
 		return this.Mode;
 	}
 
-	public void SetMode(c.fh value)
+	public void SetMode(EntryPreferences.DisplayMode value)
 	{
 		this.Mode = value;
 	}

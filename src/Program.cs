@@ -46,7 +46,7 @@ internal static class Program
 		foreach (PageItem item in parser.ParseListing(address, false, true).Values)
 		{
 			ThumbnailCard card = new ThumbnailCard();
-			card.SetModel(new c.fi(item.Group, item.Signature));
+			card.SetModel(new EntryPreferences.CardModel(item.Group, item.Signature));
 			card.SetDeleteVisible(true);
 			card.AddImageClicked(delegate { ShowItem(parser, item); });
 			card.AddDeleteClicked(delegate { cards.Controls.Remove(card); });

@@ -19,7 +19,7 @@ public sealed class ThumbnailCard : UserControl
 	[DebuggerBrowsable(DebuggerBrowsableState.Never)]
 	private EventHandler<SourceEventArgs<ThumbnailCard>> deleteClicked;
 
-	private c.fi model;
+	private EntryPreferences.CardModel model;
 
 	private PictureBox coverPictureBox;
 
@@ -66,7 +66,7 @@ public sealed class ThumbnailCard : UserControl
 		this.deleteClicked -= value;
 	}
 
-	public c.fi GetModel()
+	public EntryPreferences.CardModel GetModel()
 	{
 		return this.model;
 	}
@@ -75,11 +75,11 @@ public sealed class ThumbnailCard : UserControl
 	/// value must not be null, since its members are read at once. The title and the picture's
 	/// location are set now.
 	/// </summary>
-	public void SetModel(c.fi value)
+	public void SetModel(EntryPreferences.CardModel value)
 	{
 		this.model = value;
-		this.SetTitle(this.model.azs());
-		this.SetImageLocation(this.model.azt());
+		this.SetTitle(this.model.GetTitle());
+		this.SetImageLocation(this.model.GetImageLocation());
 	}
 
 	public bool GetBadgeVisible()

@@ -108,7 +108,7 @@ public class ThumbnailCardTests
 	public void ModelSetsTheTitleAndThePictureLocation()
 	{
 		ThumbnailCard card = new ThumbnailCard();
-		card.SetModel(new c.fi("Tower of Dawn", "cover.png"));
+		card.SetModel(new EntryPreferences.CardModel("Tower of Dawn", "cover.png"));
 		Assert.Equal("Tower of Dawn", card.GetTitle());
 		Assert.Equal("cover.png", card.GetImageLocation());
 	}

@@ -1,36 +1,36 @@
 /// <summary>
 /// Preferences of a named entry.
 /// </summary>
-public sealed class c
+public sealed class EntryPreferences
 {
 	/// <summary>
 	/// How a named entry is shown.
 	/// </summary>
-	public enum fh
+	public enum DisplayMode
 	{
 	}
 
 	/// <summary>
 	/// What a card shows: a title and the location of its picture.
 	/// </summary>
-	public sealed class fi
+	public sealed class CardModel
 	{
 		private string title;
 
 		private string imageLocation;
 
-		public fi(string title, string imageLocation)
+		public CardModel(string title, string imageLocation)
 		{
 			this.title = title;
 			this.imageLocation = imageLocation;
 		}
 
-		public string azs()
+		public string GetTitle()
 		{
 			return this.title;
 		}
 
-		public string azt()
+		public string GetImageLocation()
 		{
 			return this.imageLocation;
 		}

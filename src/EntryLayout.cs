@@ -1,6 +1,6 @@
 /// <summary>
 /// Layout of a named entry.
 /// </summary>
-public sealed class e
+public sealed class EntryLayout
 {
 }
