@@ -186,7 +186,7 @@ public sealed class ListingParser
                         // -32768..32767. Nothing in this method catches it, so one bad attribute
                         // aborts the whole listing.
                         if (line.StartsWith("MangaSartDate="))
-                            tempManga.Rating = (Int32)Int16.Parse(line.Replace("MangaSartDate=", string.Empty));
+                            tempManga.Rating = Int16.Parse(line.Replace("MangaSartDate=", string.Empty));
 
                         if (line.StartsWith("src="))
                             tempManga.Description = line.Replace("src=", string.Empty);
@@ -275,7 +275,7 @@ public sealed class ListingParser
                             // As above, this parse sits outside the per-item try, so its exception
                             // leaves the method.
                             if (line.StartsWith("MangaSartDate="))
-                                tempManga.Rating = (Int32)Int16.Parse(line.Replace("MangaSartDate=", string.Empty));
+                                tempManga.Rating = Int16.Parse(line.Replace("MangaSartDate=", string.Empty));
 
                             if (line.StartsWith("src="))
                                 tempManga.Description = line.Replace("src=", string.Empty);
